@@ -1,0 +1,14 @@
+using System;
+using Velranex.Core.Models.General.BaseClasses;
+
+namespace Velranex.Core.Models.Bases.Eeszt;
+
+/// <summary>
+/// Sex code, with validity range from TimeRangeValidatedEntity; PublishedAt may be null.
+/// </summary>
+public class EesztSex : TimeRangeValidatedEntity
+{
+    public string Code { get; set; } = string.Empty;
+
+    public DateTimeOffset? PublishedAt { get; set; }
+}

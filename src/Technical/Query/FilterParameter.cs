@@ -1,0 +1,42 @@
+using Velranex.Core.Shared.Validation;
+
+
+namespace Velranex.Core.Models.Technical.Query
+{
+    /// <summary>
+    /// One filter on one property, keyed by property name and filter type.
+    /// </summary>
+    public class FilterParameter : FilterParameterBase
+    {
+        public string PropertyName { get; set; }
+        public FilterType FilterType { get; set; }
+        public object Value { get; set; }
+
+        public FilterParameter(string propertyName, FilterType filterType, object value)
+        {
+            PropertyName = propertyName;
+            FilterType = filterType;
+            Value = value;
+        }
+
+        /// <summary>
+        /// Value is compared with ==, so boxed values match only when they are the same reference.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            FilterParameter parameter = obj as FilterParameter;
+            return parameter is null ? false : PropertyName == parameter.PropertyName && FilterType == parameter.FilterType && Value == parameter.Value;
+        }
+
+        /// <summary>
+        /// A null Value makes the whole sum null, and GetValueOrDefault then returns 0.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (17
+                + 29 * PropertyName.GetHashCode()
+                + 31 * FilterType.GetHashCode()
+                + 29 * Value?.GetHashCode()).GetValueOrDefault();
+        }
+    }
+}

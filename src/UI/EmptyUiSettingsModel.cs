@@ -1,0 +1,9 @@
+namespace Velranex.Core.Models.UI
+{
+    /// <summary>
+    /// Settings holder for screens that have nothing to configure.
+    /// </summary>
+    public class EmptyUiSettingsModel
+    {
+    }
+}
