@@ -1,6 +1,17 @@
 namespace Velranex.Core.Models.Language
 {
     /// <summary>
+    /// Groups the label sets of the profile sections; each is created eagerly so it is never null.
+    /// </summary>
+    public class ProfilePage
+    {
+        public ProfilePagePersonalProfile PersonalProfile { get; set; } = new ProfilePagePersonalProfile();
+        public ProfilePageMedicalProfile MedicalProfile { get; set; } = new ProfilePageMedicalProfile();
+        public ProfilePageHealthProfessionalProfile HealthProfessionalProfile { get; set; } = new ProfilePageHealthProfessionalProfile();
+        public ProfilePageEesztProfile EesztProfile { get; set; } = new ProfilePageEesztProfile();
+        public ProfilePagePartnerProfile PartnerProfile { get; set; } = new ProfilePagePartnerProfile();
+    }
+    /// <summary>
     /// Labels for the personal profile section; every default repeats its property name so missing
     /// translations show the key.
     /// </summary>

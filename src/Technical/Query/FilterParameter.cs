@@ -1,6 +1,3 @@
-using Velranex.Core.Shared.Validation;
-
-
 namespace Velranex.Core.Models.Technical.Query
 {
     /// <summary>

@@ -1,0 +1,9 @@
+namespace Velranex.Core.Shared.Logging
+{
+    /// <summary>
+    /// Severity of a log entry.
+    /// </summary>
+    public enum LogLevel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velranex.Core.Shared.User
+{
+    /// <summary>
+    /// Level of daily physical activity.
+    /// </summary>
+    public enum PhysicalActivity
+    {
+    }
+}

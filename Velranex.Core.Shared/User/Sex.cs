@@ -1,0 +1,9 @@
+namespace Velranex.Core.Shared.User
+{
+    /// <summary>
+    /// Sex of a person.
+    /// </summary>
+    public enum Sex
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velranex.Core.Shared.User
+{
+    /// <summary>
+    /// Skin type of a person.
+    /// </summary>
+    public enum SkinType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velranex.Core.Shared.User
+{
+    /// <summary>
+    /// Flag set on a user.
+    /// </summary>
+    public enum UserFlag
+    {
+    }
+}
