@@ -17,12 +17,12 @@ namespace Velranex.Core.Models.Technical.Query
         }
 
         /// <summary>
-        /// Value is compared with ==, so boxed values match only when they are the same reference.
+        /// Value is compared by value, so equal boxed values or strings match.
         /// </summary>
         public override bool Equals(object obj)
         {
             FilterParameter parameter = obj as FilterParameter;
-            return parameter is null ? false : PropertyName == parameter.PropertyName && FilterType == parameter.FilterType && Value == parameter.Value;
+            return parameter is null ? false : PropertyName == parameter.PropertyName && FilterType == parameter.FilterType && Equals(Value, parameter.Value);
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Velranex.Core.Models.Technical.Query
             MultiFilterParameter parameter = obj as MultiFilterParameter;
             // SequenceEqual depends on entry order, so the same pairs added in another order do
             // not match.
-            return parameter is null ? false : Properties.SequenceEqual(parameter.Properties) && Value == parameter.Value;
+            return parameter is null ? false : Properties.SequenceEqual(parameter.Properties) && Equals(Value, parameter.Value);
         }
 
         public override int GetHashCode()

@@ -234,8 +234,8 @@ namespace Velranex.Core.Models.Technical.Query
         }
 
         /// <summary>
-        /// Remove uses the overridden Equals, so a filter with an equal but separately boxed value
-        /// is not found.
+        /// Remove uses the overridden Equals, so a filter with the same name, type and value is
+        /// found.
         /// </summary>
         public QueryObject RemoveFilter(FilterParameter filter)
         {
