@@ -131,7 +131,8 @@ namespace Velranex.Core.Models.Tests
         {
             var filters = new Dictionary<string, IEnumerable<(string filterType, string filterValue)>>
             {
-                { "WardId", new[] { ("From", "3"), ("To", "9") } }
+                { "WardId", new[] { ("From", "3"), ("To", "9") } },
+                { "EntryId", new[] { ("In", "1,2") } }
             };
 
             QueryObject query = QueryObject.FromBasicParts(filters, ("PersonName", "Descending"), 40, 20);
@@ -140,6 +141,7 @@ namespace Velranex.Core.Models.Tests
             {
                 { "WardId-from", "3" },
                 { "WardId-to", "9" },
+                { "EntryId-in", "1,2" },
                 { "-orderbydesc", "PersonName" },
                 { "-offset", "40" },
                 { "-limit", "20" }

@@ -67,7 +67,7 @@ namespace Velranex.Core.Models.Technical.Query
                 if (filter.Value == null)
                     value = "\0";
                 else
-                    value = filter.FilterType == FilterType.In || filter.FilterType == FilterType.ContainsAny ? string.Join(',', ((IEnumerable)filter.Value).Cast<object>().Select(x => x.ToString())) : filter.Value.ToString();
+                    value = (filter.FilterType == FilterType.In || filter.FilterType == FilterType.ContainsAny) && !(filter.Value is string) ? string.Join(',', ((IEnumerable)filter.Value).Cast<object>().Select(x => x.ToString())) : filter.Value.ToString();
 
                 retVal.Add(
                     filter.PropertyName + filterStrings[filter.FilterType],
