@@ -10,19 +10,19 @@ namespace Velranex.Core.Models.Interfaces
         /// </summary>
         /// <param name="pluginType">Type of plugin.</param>
         /// <returns>Plugin object.</returns>
-        public abstract object GetPluginData(string pluginType);
+        object GetPluginData(string pluginType);
 
         /// <summary>
         /// Registers the plugin data.
         /// </summary>
         /// <param name="pluginType">Type of plugin.</param>
         /// <param name="pluginData">Plugin data.</param>
-        public abstract void RegisterPluginData(string pluginType, object pluginData);
+        void RegisterPluginData(string pluginType, object pluginData);
 
         /// <summary>
         /// Gets <c>IReadonlyDictionary</c> containing inner dictionary with all registered plugins.
         /// </summary>
         /// <returns>All of the registered plugins.</returns>
-        public abstract System.Collections.Generic.IReadOnlyDictionary<string, object> GetPluginData();
+        System.Collections.Generic.IReadOnlyDictionary<string, object> GetPluginData();
     }
 }
